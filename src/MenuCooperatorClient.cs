@@ -38,13 +38,17 @@ namespace daldenia.PureSpace.Cooperator {
                 menuCoop_ = null;
 
                 if(factory_ != null) {
-                    // Close() on a faulted factory throws, so a faulted one is skipped; the catch
-                    // also swallows any other close failure so neither Dispose nor the finalizer
-                    // can throw.
+                    // Close() on a faulted factory throws, so a faulted one is aborted instead; the
+                    // catch aborts the factory when Close fails, so a close failure escapes neither
+                    // Dispose nor the finalizer and the pipe resources are still released.
                     if(factory_.State != CommunicationState.Faulted) factory_.Close();
+                    else factory_.Abort();
                     factory_ = null;
                 }
-            } catch {}
+            } catch {
+                factory_.Abort();
+                factory_ = null;
+            }
         }
 
         /// <summary>会話に失敗した時のデータを復元する</summary>
